@@ -48,10 +48,10 @@ namespace Measure
             {
                 s1 = ex.ToString();
                 System.Windows.Forms.MessageBox.Show("Data Error in GetRec = " + s1, "ERROR");
+                dtr = null;
             }
 
-            // On failure the field still holds the previous reader, or null if none was ever
-            // opened, so callers may get a stale or null reader.
+            // On failure no reader is returned: null, never the previous one.
             return (dtr);
             }
         }
